@@ -1,0 +1,4 @@
+public static class G
+{
+	public static Game _132 = new Game();
+}

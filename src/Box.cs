@@ -49,15 +49,15 @@ public class Box
 	public int GetDepth()
 	{
 		// Depth is the number of dots plus one, e.g. "1.2.3" gives 3.
-		int num = 1;
+		int depth = 1;
 		for (int i = 0; i < this.m_path.Length; i++)
 		{
 			if (this.m_path[i] == '.')
 			{
-				num++;
+				depth++;
 			}
 		}
-		return num;
+		return depth;
 	}
 
 	public bool HasReachedNext()

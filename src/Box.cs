@@ -98,8 +98,7 @@ public class Box
 		}
 		if (G._132._215)
 		{
-			Box.TYPE type = this.m_type;
-			if (type == Box.TYPE.PUZZLE || type == Box.TYPE.DESTINY)
+			if (this.m_type == Box.TYPE.PUZZLE || this.m_type == Box.TYPE.DESTINY)
 			{
 				G._132._298 = true;
 			}

@@ -10,7 +10,7 @@ public class Box
 		DESTINY = 261
 	}
 
-	public Box.TYPE m_type;
+	public TYPE m_type;
 
 	public int m_id;
 
@@ -98,7 +98,7 @@ public class Box
 		}
 		if (G._132._215)
 		{
-			if (this.m_type == Box.TYPE.PUZZLE || this.m_type == Box.TYPE.DESTINY)
+			if (this.m_type == TYPE.PUZZLE || this.m_type == TYPE.DESTINY)
 			{
 				G._132._298 = true;
 			}
